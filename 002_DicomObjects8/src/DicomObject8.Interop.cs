@@ -1,0 +1,982 @@
+#pragma warning disable CS1591
+
+namespace DicomObjects8 {
+    using System.Runtime.InteropServices;
+    using System;
+    using System.Collections;
+
+    /// <summary>
+    ///The IDicomViewerEvents_Event interface is used to connect with the DicomViewer object and
+    ///listen to the events fired by DicomViewer.
+    /// </summary>
+    [ComImport()]
+    [Guid("8095D164-6AC7-4544-BB3F-9555523A0B8B")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    internal interface IDicomViewerEvents_Event {
+    }
+
+    /// <summary>
+    ///IDicomViewerEvents_InfoMessageEventHandler delegate declaration.
+    /// </summary>
+    internal delegate void IDicomViewerEvents_InfoMessageEventHandler(int level, string str, Msg msg, ADV_Status adv_status, Sq_Status sq_status, OF_Status of_status, DS_Status ds_status, File_Status file_status, Ntw_Status ntw_status, Print_Status print_status, IE_Status ie_status, bool system_error, int system_error_code, string system_error_string, bool assert_error, string assert_error_condition, string stack_trace, int stack_trace_count);
+
+    /// <summary>
+    ///IDicomViewerEvents_OnDataChangedEventHandler delegate declaration.
+    /// </summary>
+    internal delegate void IDicomViewerEvents_OnDataChangedEventHandler();
+
+    /// <summary>
+    ///IDicomViewerEvents_OnDisplayChangedEventHandler delegate declaration.
+    /// </summary>
+    internal delegate void IDicomViewerEvents_OnDisplayChangedEventHandler();
+
+    /// <summary>
+    ///IDicomViewerEvents_KeyDownEventHandler delegate declaration.
+    /// </summary>
+    internal delegate void IDicomViewerEvents_KeyDownEventHandler(int keyCode, int shift);
+
+    /// <summary>
+    ///IDicomViewerEvents_KeyPressEventHandler delegate declaration.
+    /// </summary>
+    internal delegate void IDicomViewerEvents_KeyPressEventHandler(int keyAscii);
+
+    /// <summary>
+    ///IDicomViewerEvents_KeyUpEventHandler delegate declaration.
+    /// </summary>
+    internal delegate void IDicomViewerEvents_KeyUpEventHandler(int keyCode, int shift);
+
+    /// <summary>
+    ///IDicomViewerEvents_ClickEventHandler delegate declaration.
+    /// </summary>
+    internal delegate void IDicomViewerEvents_ClickEventHandler();
+
+    /// <summary>
+    ///IDicomViewerEvents_DblClickEventHandler delegate declaration.
+    /// </summary>
+    internal delegate void IDicomViewerEvents_DblClickEventHandler();
+
+    /// <summary>
+    ///IDicomViewerEvents_MouseDownEventHandler delegate declaration.
+    /// </summary>
+    internal delegate void IDicomViewerEvents_MouseDownEventHandler(int button, int shift, int x, int y);
+
+    /// <summary>
+    ///IDicomViewerEvents_MouseMoveEventHandler delegate declaration.
+    /// </summary>
+    internal delegate void IDicomViewerEvents_MouseMoveEventHandler(int button, int shift, int x, int y);
+
+    /// <summary>
+    ///IDicomViewerEvents_MouseUpEventHandler delegate declaration.
+    /// </summary>
+    internal delegate void IDicomViewerEvents_MouseUpEventHandler(int button, int shift, int x, int y);
+
+    /// <summary>
+    ///IDicomViewerEvents_DrawStartEventHandler delegate declaration.
+    /// </summary>
+    internal delegate void IDicomViewerEvents_DrawStartEventHandler();
+
+    /// <summary>
+    ///IDicomViewerEvents_DrawEndEventHandler delegate declaration.
+    /// </summary>
+    internal delegate void IDicomViewerEvents_DrawEndEventHandler();
+
+    /// <summary>
+    ///IDicomViewerEvents_OnFrameChangingEventHandler delegate declaration.
+    /// </summary>
+    internal delegate void IDicomViewerEvents_OnFrameChangingEventHandler();
+
+    /// <summary>
+    ///IDicomViewerEvents_DrawEnd2EventHandler delegate declaration.
+    /// </summary>
+    internal delegate void IDicomViewerEvents_DrawEnd2EventHandler(int counter);
+
+    /// <summary>
+    ///IDicomViewerEvents_MouseWheelEventHandler delegate declaration.
+    /// </summary>
+    internal delegate void IDicomViewerEvents_MouseWheelEventHandler(int button, int shift, int x, int y, int delta);
+
+    /// <summary>
+    ///IDicomViewerEvents_DrawExceptionEventHandler delegate declaration.
+    /// </summary>
+    internal delegate void IDicomViewerEvents_DrawExceptionEventHandler(int cmd_id, string attr_name, int attr_group, int attr_element, string tag, string VR, string reason);
+
+    /// <summary>
+    ///SinkHelper class holding the cookie and the handler of one event registration.
+    /// </summary>
+    internal class IDicomViewerEvents_SinkHelper {
+        /// <summary>
+        /// Cookie returned by Advise for this helper. The remove methods pass it back to Unadvise.
+        /// </summary>
+        public int m_dwCookie;
+        /// <summary>
+        /// Only one of the delegate fields below is set per helper and the rest stay null. That is
+        /// how the remove methods tell registrations for different events apart.
+        /// </summary>
+        public IDicomViewerEvents_InfoMessageEventHandler m_InfoMessageDelegate;
+        public IDicomViewerEvents_OnDataChangedEventHandler m_OnDataChangedDelegate;
+        public IDicomViewerEvents_OnDisplayChangedEventHandler m_OnDisplayChangedDelegate;
+        public IDicomViewerEvents_KeyDownEventHandler m_KeyDownDelegate;
+        public IDicomViewerEvents_KeyPressEventHandler m_KeyPressDelegate;
+        public IDicomViewerEvents_KeyUpEventHandler m_KeyUpDelegate;
+        public IDicomViewerEvents_ClickEventHandler m_ClickDelegate;
+        public IDicomViewerEvents_DblClickEventHandler m_DblClickDelegate;
+        public IDicomViewerEvents_MouseDownEventHandler m_MouseDownDelegate;
+        public IDicomViewerEvents_MouseMoveEventHandler m_MouseMoveDelegate;
+        public IDicomViewerEvents_MouseUpEventHandler m_MouseUpDelegate;
+        public IDicomViewerEvents_DrawStartEventHandler m_DrawStartDelegate;
+        public IDicomViewerEvents_DrawEndEventHandler m_DrawEndDelegate;
+        public IDicomViewerEvents_OnFrameChangingEventHandler m_OnFrameChangingDelegate;
+        public IDicomViewerEvents_DrawEnd2EventHandler m_DrawEnd2Delegate;
+        public IDicomViewerEvents_MouseWheelEventHandler m_MouseWheelDelegate;
+        public IDicomViewerEvents_DrawExceptionEventHandler m_DrawExceptionDelegate;
+    }
+
+    /// <summary>
+    ///EventProvider class is provided to implement <see cref="I:DicomObjects8.IDicomViewerEvents_Event" /> interface easily.
+    /// </summary>
+    internal sealed class IDicomViewerEvents_EventProvider : IDicomViewerEvents_Event, IDisposable {
+        /// <summary>
+        ///Initialize
+        /// </summary>
+        private void Init() {
+            // Called only from an add, under the lock, and only while m_ConnectionPoint is null.
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            // IID of the outgoing interface to look up. Guid(byte[]) reads the first three fields
+            // little-endian, so the bytes must stay exactly in this order.
+            Guid tmpEventSinkGuid = new Guid(new byte[] { 0x08, 0x00, 0xc0, 0xd1, 0x90, 0xb5, 0xb1, 0x44, 0xbb, 0x3f, 0x95, 0x55, 0x52, 0x39, 0x0b, 0x8b });
+            // If the container has no such connection point, the call throws, m_ConnectionPoint
+            // stays null and the list is untouched, so a later add retries the lookup.
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpEventSinkGuid, out tmp);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            // A new list is needed each time, because the last remove sets the field to null.
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        /// <summary>
+        ///Adds a callback function to receive InfoMessage event.
+        /// </summary>
+        public void add_InfoMessage(IDicomViewerEvents_InfoMessageEventHandler handler) {
+            // Every add and remove locks on the provider itself, so list edits, Advise and
+            // Unadvise for one provider never interleave.
+            lock (this) {
+                // Connection is lazy: the first add, and the first add after the last remove, look
+                // up the connection point and create a new list.
+                if (m_ConnectionPoint == null) {
+                    this.Init();
+                }
+                IDicomViewerEvents_SinkHelper sinkHelper = new IDicomViewerEvents_SinkHelper();
+                int cookie = 0;
+                // Advise runs before the helper is filled in or listed. If it throws, nothing is
+                // added, so the list only ever holds helpers that received a cookie.
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                // The cookie is the only key Unadvise accepts, so it must be kept for as long as
+                // the registration lives.
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_InfoMessageDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        ///Removes a callback function that receives InfoMessage event.
+        /// </summary>
+        public void remove_InfoMessage(IDicomViewerEvents_InfoMessageEventHandler handler) {
+            lock (this) {
+                // A null list means nothing is connected, either before any add or after the last
+                // remove, so removing then does nothing. A handler that was never added is also
+                // ignored.
+                if (m_aEventSinkHelpers != null) {
+                    int iCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < iCount; i++) {
+                        IDicomViewerEvents_SinkHelper sinkHelper = (IDicomViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        // Each helper carries exactly one delegate. Helpers registered for other
+                        // events have this field null and are skipped before Equals is called.
+                        if (sinkHelper.m_InfoMessageDelegate != null) {
+                            // Delegate equality compares target and method, so a separately
+                            // created delegate for the same method on the same object still
+                            // matches. Only the first match is removed, so a handler added twice
+                            // needs two removals.
+                            if (sinkHelper.m_InfoMessageDelegate.Equals(handler)) {
+                                // Removing by index is sound only because the loop breaks right
+                                // after. Carrying on with the old iCount would index past the
+                                // shortened list.
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                // The helper leaves the list before Unadvise runs, so an exception
+                                // from Unadvise propagates with the helper already gone from the
+                                // list.
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                // iCount was read before RemoveAt, so 1 means the list has just
+                                // become empty. Only then is the connection point released and
+                                // both fields nulled, and the next add goes through Init again.
+                                if (iCount == 1) {
+                                    // Drops this provider's reference to the connection point. The
+                                    // container is kept so a later Init can look it up again.
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    // Nulling the list together with the connection point keeps
+                                    // the two in step, so add's null check on m_ConnectionPoint
+                                    // also stands for the list.
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///Adds a callback function to receive OnDataChanged event.
+        /// </summary>
+        public void add_OnDataChanged(IDicomViewerEvents_OnDataChangedEventHandler handler) {
+            // Same steps as add_InfoMessage, with the handler stored in m_OnDataChangedDelegate.
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    this.Init();
+                }
+                IDicomViewerEvents_SinkHelper sinkHelper = new IDicomViewerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnDataChangedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        ///Removes a callback function that receives OnDataChanged event.
+        /// </summary>
+        public void remove_OnDataChanged(IDicomViewerEvents_OnDataChangedEventHandler handler) {
+            // Same steps as remove_InfoMessage, matching on m_OnDataChangedDelegate.
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    int iCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < iCount; i++) {
+                        IDicomViewerEvents_SinkHelper sinkHelper = (IDicomViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_OnDataChangedDelegate != null) {
+                            if (sinkHelper.m_OnDataChangedDelegate.Equals(handler)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (iCount == 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///Adds a callback function to receive OnDisplayChanged event.
+        /// </summary>
+        public void add_OnDisplayChanged(IDicomViewerEvents_OnDisplayChangedEventHandler handler) {
+            // Same steps as add_InfoMessage, with the handler stored in
+            // m_OnDisplayChangedDelegate.
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    this.Init();
+                }
+                IDicomViewerEvents_SinkHelper sinkHelper = new IDicomViewerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnDisplayChangedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        ///Removes a callback function that receives OnDisplayChanged event.
+        /// </summary>
+        public void remove_OnDisplayChanged(IDicomViewerEvents_OnDisplayChangedEventHandler handler) {
+            // Same steps as remove_InfoMessage, matching on m_OnDisplayChangedDelegate.
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    int iCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < iCount; i++) {
+                        IDicomViewerEvents_SinkHelper sinkHelper = (IDicomViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_OnDisplayChangedDelegate != null) {
+                            if (sinkHelper.m_OnDisplayChangedDelegate.Equals(handler)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (iCount == 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///Adds a callback function to receive KeyDown event.
+        /// </summary>
+        public void add_KeyDown(IDicomViewerEvents_KeyDownEventHandler handler) {
+            // Same steps as add_InfoMessage, with the handler stored in m_KeyDownDelegate.
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    this.Init();
+                }
+                IDicomViewerEvents_SinkHelper sinkHelper = new IDicomViewerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_KeyDownDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        ///Removes a callback function that receives KeyDown event.
+        /// </summary>
+        public void remove_KeyDown(IDicomViewerEvents_KeyDownEventHandler handler) {
+            // Same steps as remove_InfoMessage, matching on m_KeyDownDelegate.
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    int iCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < iCount; i++) {
+                        IDicomViewerEvents_SinkHelper sinkHelper = (IDicomViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_KeyDownDelegate != null) {
+                            if (sinkHelper.m_KeyDownDelegate.Equals(handler)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (iCount == 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///Adds a callback function to receive KeyPress event.
+        /// </summary>
+        public void add_KeyPress(IDicomViewerEvents_KeyPressEventHandler handler) {
+            // Same steps as add_InfoMessage, with the handler stored in m_KeyPressDelegate.
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    this.Init();
+                }
+                IDicomViewerEvents_SinkHelper sinkHelper = new IDicomViewerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_KeyPressDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        ///Removes a callback function that receives KeyPress event.
+        /// </summary>
+        public void remove_KeyPress(IDicomViewerEvents_KeyPressEventHandler handler) {
+            // Same steps as remove_InfoMessage, matching on m_KeyPressDelegate.
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    int iCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < iCount; i++) {
+                        IDicomViewerEvents_SinkHelper sinkHelper = (IDicomViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_KeyPressDelegate != null) {
+                            if (sinkHelper.m_KeyPressDelegate.Equals(handler)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (iCount == 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///Adds a callback function to receive KeyUp event.
+        /// </summary>
+        public void add_KeyUp(IDicomViewerEvents_KeyUpEventHandler handler) {
+            // Same steps as add_InfoMessage, with the handler stored in m_KeyUpDelegate.
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    this.Init();
+                }
+                IDicomViewerEvents_SinkHelper sinkHelper = new IDicomViewerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_KeyUpDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        ///Removes a callback function that receives KeyUp event.
+        /// </summary>
+        public void remove_KeyUp(IDicomViewerEvents_KeyUpEventHandler handler) {
+            // Same steps as remove_InfoMessage, matching on m_KeyUpDelegate.
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    int iCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < iCount; i++) {
+                        IDicomViewerEvents_SinkHelper sinkHelper = (IDicomViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_KeyUpDelegate != null) {
+                            if (sinkHelper.m_KeyUpDelegate.Equals(handler)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (iCount == 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///Adds a callback function to receive Click event.
+        /// </summary>
+        public void add_Click(IDicomViewerEvents_ClickEventHandler handler) {
+            // Same steps as add_InfoMessage, with the handler stored in m_ClickDelegate.
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    this.Init();
+                }
+                IDicomViewerEvents_SinkHelper sinkHelper = new IDicomViewerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_ClickDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        ///Removes a callback function that receives Click event.
+        /// </summary>
+        public void remove_Click(IDicomViewerEvents_ClickEventHandler handler) {
+            // Same steps as remove_InfoMessage, matching on m_ClickDelegate.
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    int iCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < iCount; i++) {
+                        IDicomViewerEvents_SinkHelper sinkHelper = (IDicomViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_ClickDelegate != null) {
+                            if (sinkHelper.m_ClickDelegate.Equals(handler)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (iCount == 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///Adds a callback function to receive DblClick event.
+        /// </summary>
+        public void add_DblClick(IDicomViewerEvents_DblClickEventHandler handler) {
+            // Same steps as add_InfoMessage, with the handler stored in m_DblClickDelegate.
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    this.Init();
+                }
+                IDicomViewerEvents_SinkHelper sinkHelper = new IDicomViewerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_DblClickDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        ///Removes a callback function that receives DblClick event.
+        /// </summary>
+        public void remove_DblClick(IDicomViewerEvents_DblClickEventHandler handler) {
+            // Same steps as remove_InfoMessage, matching on m_DblClickDelegate.
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    int iCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < iCount; i++) {
+                        IDicomViewerEvents_SinkHelper sinkHelper = (IDicomViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_DblClickDelegate != null) {
+                            if (sinkHelper.m_DblClickDelegate.Equals(handler)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (iCount == 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///Adds a callback function to receive MouseDown event.
+        /// </summary>
+        public void add_MouseDown(IDicomViewerEvents_MouseDownEventHandler handler) {
+            // Same steps as add_InfoMessage, with the handler stored in m_MouseDownDelegate.
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    this.Init();
+                }
+                IDicomViewerEvents_SinkHelper sinkHelper = new IDicomViewerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_MouseDownDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        ///Removes a callback function that receives MouseDown event.
+        /// </summary>
+        public void remove_MouseDown(IDicomViewerEvents_MouseDownEventHandler handler) {
+            // Same steps as remove_InfoMessage, matching on m_MouseDownDelegate.
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    int iCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < iCount; i++) {
+                        IDicomViewerEvents_SinkHelper sinkHelper = (IDicomViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_MouseDownDelegate != null) {
+                            if (sinkHelper.m_MouseDownDelegate.Equals(handler)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (iCount == 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///Adds a callback function to receive MouseMove event.
+        /// </summary>
+        public void add_MouseMove(IDicomViewerEvents_MouseMoveEventHandler handler) {
+            // Same steps as add_InfoMessage, with the handler stored in m_MouseMoveDelegate.
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    this.Init();
+                }
+                IDicomViewerEvents_SinkHelper sinkHelper = new IDicomViewerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_MouseMoveDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        ///Removes a callback function that receives MouseMove event.
+        /// </summary>
+        public void remove_MouseMove(IDicomViewerEvents_MouseMoveEventHandler handler) {
+            // Same steps as remove_InfoMessage, matching on m_MouseMoveDelegate.
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    int iCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < iCount; i++) {
+                        IDicomViewerEvents_SinkHelper sinkHelper = (IDicomViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_MouseMoveDelegate != null) {
+                            if (sinkHelper.m_MouseMoveDelegate.Equals(handler)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (iCount == 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///Adds a callback function to receive MouseUp event.
+        /// </summary>
+        public void add_MouseUp(IDicomViewerEvents_MouseUpEventHandler handler) {
+            // Same steps as add_InfoMessage, with the handler stored in m_MouseUpDelegate.
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    this.Init();
+                }
+                IDicomViewerEvents_SinkHelper sinkHelper = new IDicomViewerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_MouseUpDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        ///Removes a callback function that receives MouseUp event.
+        /// </summary>
+        public void remove_MouseUp(IDicomViewerEvents_MouseUpEventHandler handler) {
+            // Same steps as remove_InfoMessage, matching on m_MouseUpDelegate.
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    int iCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < iCount; i++) {
+                        IDicomViewerEvents_SinkHelper sinkHelper = (IDicomViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_MouseUpDelegate != null) {
+                            if (sinkHelper.m_MouseUpDelegate.Equals(handler)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (iCount == 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///Adds a callback function to receive DrawStart event.
+        /// </summary>
+        public void add_DrawStart(IDicomViewerEvents_DrawStartEventHandler handler) {
+            // Same steps as add_InfoMessage, with the handler stored in m_DrawStartDelegate.
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    this.Init();
+                }
+                IDicomViewerEvents_SinkHelper sinkHelper = new IDicomViewerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_DrawStartDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        ///Removes a callback function that receives DrawStart event.
+        /// </summary>
+        public void remove_DrawStart(IDicomViewerEvents_DrawStartEventHandler handler) {
+            // Same steps as remove_InfoMessage, matching on m_DrawStartDelegate.
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    int iCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < iCount; i++) {
+                        IDicomViewerEvents_SinkHelper sinkHelper = (IDicomViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_DrawStartDelegate != null) {
+                            if (sinkHelper.m_DrawStartDelegate.Equals(handler)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (iCount == 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///Adds a callback function to receive DrawEnd event.
+        /// </summary>
+        public void add_DrawEnd(IDicomViewerEvents_DrawEndEventHandler handler) {
+            // Same steps as add_InfoMessage, with the handler stored in m_DrawEndDelegate.
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    this.Init();
+                }
+                IDicomViewerEvents_SinkHelper sinkHelper = new IDicomViewerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_DrawEndDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        ///Removes a callback function that receives DrawEnd event.
+        /// </summary>
+        public void remove_DrawEnd(IDicomViewerEvents_DrawEndEventHandler handler) {
+            // Same steps as remove_InfoMessage, matching on m_DrawEndDelegate.
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    int iCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < iCount; i++) {
+                        IDicomViewerEvents_SinkHelper sinkHelper = (IDicomViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_DrawEndDelegate != null) {
+                            if (sinkHelper.m_DrawEndDelegate.Equals(handler)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (iCount == 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///Adds a callback function to receive OnFrameChanging event.
+        /// </summary>
+        public void add_OnFrameChanging(IDicomViewerEvents_OnFrameChangingEventHandler handler) {
+            // Same steps as add_InfoMessage, with the handler stored in m_OnFrameChangingDelegate.
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    this.Init();
+                }
+                IDicomViewerEvents_SinkHelper sinkHelper = new IDicomViewerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnFrameChangingDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        ///Removes a callback function that receives OnFrameChanging event.
+        /// </summary>
+        public void remove_OnFrameChanging(IDicomViewerEvents_OnFrameChangingEventHandler handler) {
+            // Same steps as remove_InfoMessage, matching on m_OnFrameChangingDelegate.
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    int iCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < iCount; i++) {
+                        IDicomViewerEvents_SinkHelper sinkHelper = (IDicomViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_OnFrameChangingDelegate != null) {
+                            if (sinkHelper.m_OnFrameChangingDelegate.Equals(handler)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (iCount == 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///Adds a callback function to receive DrawEnd2 event.
+        /// </summary>
+        public void add_DrawEnd2(IDicomViewerEvents_DrawEnd2EventHandler handler) {
+            // Same steps as add_InfoMessage, with the handler stored in m_DrawEnd2Delegate.
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    this.Init();
+                }
+                IDicomViewerEvents_SinkHelper sinkHelper = new IDicomViewerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_DrawEnd2Delegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        ///Removes a callback function that receives DrawEnd2 event.
+        /// </summary>
+        public void remove_DrawEnd2(IDicomViewerEvents_DrawEnd2EventHandler handler) {
+            // Same steps as remove_InfoMessage, matching on m_DrawEnd2Delegate.
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    int iCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < iCount; i++) {
+                        IDicomViewerEvents_SinkHelper sinkHelper = (IDicomViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_DrawEnd2Delegate != null) {
+                            if (sinkHelper.m_DrawEnd2Delegate.Equals(handler)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (iCount == 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///Adds a callback function to receive MouseWheel event.
+        /// </summary>
+        public void add_MouseWheel(IDicomViewerEvents_MouseWheelEventHandler handler) {
+            // Same steps as add_InfoMessage, with the handler stored in m_MouseWheelDelegate.
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    this.Init();
+                }
+                IDicomViewerEvents_SinkHelper sinkHelper = new IDicomViewerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_MouseWheelDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        ///Removes a callback function that receives MouseWheel event.
+        /// </summary>
+        public void remove_MouseWheel(IDicomViewerEvents_MouseWheelEventHandler handler) {
+            // Same steps as remove_InfoMessage, matching on m_MouseWheelDelegate.
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    int iCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < iCount; i++) {
+                        IDicomViewerEvents_SinkHelper sinkHelper = (IDicomViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_MouseWheelDelegate != null) {
+                            if (sinkHelper.m_MouseWheelDelegate.Equals(handler)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (iCount == 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///Adds a callback function to receive DrawException event.
+        /// </summary>
+        public void add_DrawException(IDicomViewerEvents_DrawExceptionEventHandler handler) {
+            // Same steps as add_InfoMessage, with the handler stored in m_DrawExceptionDelegate.
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    this.Init();
+                }
+                IDicomViewerEvents_SinkHelper sinkHelper = new IDicomViewerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_DrawExceptionDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        ///Removes a callback function that receives DrawException event.
+        /// </summary>
+        public void remove_DrawException(IDicomViewerEvents_DrawExceptionEventHandler handler) {
+            // Same steps as remove_InfoMessage, matching on m_DrawExceptionDelegate.
+            lock (this) {
+                if (m_aEventSinkHelpers != null) {
+                    int iCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < iCount; i++) {
+                        IDicomViewerEvents_SinkHelper sinkHelper = (IDicomViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_DrawExceptionDelegate != null) {
+                            if (sinkHelper.m_DrawExceptionDelegate.Equals(handler)) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (iCount == 1) {
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        ///Constructor
+        /// </summary>
+        public IDicomViewerEvents_EventProvider(Object container) {
+            // The cast queries the object for IConnectionPointContainer and throws
+            // InvalidCastException if it lacks it. No connection is made until the first add.
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
+        }
+
+        /// <summary>
+        /// Set once here and used only by Init to find the connection point.
+        /// </summary>
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        /// <summary>
+        /// Null whenever m_ConnectionPoint is null. Otherwise it holds one helper per successful
+        /// Advise, in the order they were added.
+        /// </summary>
+        private ArrayList m_aEventSinkHelpers;
+        /// <summary>
+        /// Null before the first add and again after the last remove releases it.
+        /// </summary>
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        ///Releases the event provider.
+        /// </summary>
+        public void Dispose() {
+            // Only suppresses finalization. Advised sinks and the connection point are kept until
+            // each handler is removed.
+            GC.SuppressFinalize(this);
+        }
+    }
+}
