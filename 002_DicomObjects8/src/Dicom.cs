@@ -301,6 +301,19 @@ namespace DicomObjects8
         [DispId(800)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         public virtual extern void IncomingIStream([MarshalAs(UnmanagedType.IUnknown)] object Stream, [MarshalAs(UnmanagedType.Struct)][Optional, In] object Tag);
+
+        // Events
+        public virtual extern event IDicomServerEvents_QueryRequestEventHandler QueryRequest;
+        public virtual extern event IDicomServerEvents_InfoMessageEventHandler InfoMessage;
+        public virtual extern event IDicomServerEvents_EventReportEventHandler EventReport;
+        public virtual extern event IDicomServerEvents_ActionCompleteEventHandler ActionComplete;
+        public virtual extern event IDicomServerEvents_InstanceReceivedEventHandler InstanceReceived;
+        public virtual extern event IDicomServerEvents_NormalisedReceivedEventHandler NormalisedReceived;
+        public virtual extern event IDicomServerEvents_VerifyReceivedEventHandler VerifyReceived;
+        public virtual extern event IDicomServerEvents_AssociationRequestEventHandler AssociationRequest;
+        public virtual extern event IDicomServerEvents_AssociationClosedEventHandler AssociationClosed;
+        public virtual extern event IDicomServerEvents_ActionUpdateEventHandler ActionUpdate;
+        public virtual extern event IDicomServerEvents_PixelsReceivedEventHandler PixelsReceived;
     }
 
     /// <summary>
@@ -355,6 +368,25 @@ namespace DicomObjects8
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         [DispId(0x2b5)]
         public virtual extern void AdjustMultiRowsColumnsWithCount(int NumberOfImagesToDisplay);
+
+        // Events
+        public virtual extern event IDicomViewerEvents_InfoMessageEventHandler InfoMessage;
+        public virtual extern event IDicomViewerEvents_OnDataChangedEventHandler OnDataChanged;
+        public virtual extern event IDicomViewerEvents_OnDisplayChangedEventHandler OnDisplayChanged;
+        public virtual extern event IDicomViewerEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event IDicomViewerEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event IDicomViewerEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event IDicomViewerEvents_ClickEventHandler Click;
+        public virtual extern event IDicomViewerEvents_DblClickEventHandler DblClick;
+        public virtual extern event IDicomViewerEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event IDicomViewerEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event IDicomViewerEvents_MouseUpEventHandler MouseUp;
+        public virtual extern event IDicomViewerEvents_DrawStartEventHandler DrawStart;
+        public virtual extern event IDicomViewerEvents_DrawEndEventHandler DrawEnd;
+        public virtual extern event IDicomViewerEvents_OnFrameChangingEventHandler OnFrameChanging;
+        public virtual extern event IDicomViewerEvents_DrawEnd2EventHandler DrawEnd2;
+        public virtual extern event IDicomViewerEvents_MouseWheelEventHandler MouseWheel;
+        public virtual extern event IDicomViewerEvents_DrawExceptionEventHandler DrawException;
     }
 
     [ClassInterface(ClassInterfaceType.None)]

@@ -12,7 +12,25 @@ namespace DicomObjects8 {
     [ComImport()]
     [Guid("8095D164-6AC7-4544-BB3F-9555523A0B8B")]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComEventInterface(typeof(IDicomViewerEvents), typeof(IDicomViewerEvents_EventProvider))]
     internal interface IDicomViewerEvents_Event {
+        event IDicomViewerEvents_InfoMessageEventHandler InfoMessage;
+        event IDicomViewerEvents_OnDataChangedEventHandler OnDataChanged;
+        event IDicomViewerEvents_OnDisplayChangedEventHandler OnDisplayChanged;
+        event IDicomViewerEvents_KeyDownEventHandler KeyDown;
+        event IDicomViewerEvents_KeyPressEventHandler KeyPress;
+        event IDicomViewerEvents_KeyUpEventHandler KeyUp;
+        event IDicomViewerEvents_ClickEventHandler Click;
+        event IDicomViewerEvents_DblClickEventHandler DblClick;
+        event IDicomViewerEvents_MouseDownEventHandler MouseDown;
+        event IDicomViewerEvents_MouseMoveEventHandler MouseMove;
+        event IDicomViewerEvents_MouseUpEventHandler MouseUp;
+        event IDicomViewerEvents_DrawStartEventHandler DrawStart;
+        event IDicomViewerEvents_DrawEndEventHandler DrawEnd;
+        event IDicomViewerEvents_OnFrameChangingEventHandler OnFrameChanging;
+        event IDicomViewerEvents_DrawEnd2EventHandler DrawEnd2;
+        event IDicomViewerEvents_MouseWheelEventHandler MouseWheel;
+        event IDicomViewerEvents_DrawExceptionEventHandler DrawException;
     }
 
     /// <summary>
@@ -829,6 +847,93 @@ namespace DicomObjects8 {
                     }
                 }
             }
+        }
+
+        // The runtime reaches the add_ and remove_ methods through these events of
+        // IDicomViewerEvents_Event.
+        event IDicomViewerEvents_InfoMessageEventHandler IDicomViewerEvents_Event.InfoMessage {
+            add { this.add_InfoMessage(value); }
+            remove { this.remove_InfoMessage(value); }
+        }
+
+        event IDicomViewerEvents_OnDataChangedEventHandler IDicomViewerEvents_Event.OnDataChanged {
+            add { this.add_OnDataChanged(value); }
+            remove { this.remove_OnDataChanged(value); }
+        }
+
+        event IDicomViewerEvents_OnDisplayChangedEventHandler IDicomViewerEvents_Event.OnDisplayChanged {
+            add { this.add_OnDisplayChanged(value); }
+            remove { this.remove_OnDisplayChanged(value); }
+        }
+
+        event IDicomViewerEvents_KeyDownEventHandler IDicomViewerEvents_Event.KeyDown {
+            add { this.add_KeyDown(value); }
+            remove { this.remove_KeyDown(value); }
+        }
+
+        event IDicomViewerEvents_KeyPressEventHandler IDicomViewerEvents_Event.KeyPress {
+            add { this.add_KeyPress(value); }
+            remove { this.remove_KeyPress(value); }
+        }
+
+        event IDicomViewerEvents_KeyUpEventHandler IDicomViewerEvents_Event.KeyUp {
+            add { this.add_KeyUp(value); }
+            remove { this.remove_KeyUp(value); }
+        }
+
+        event IDicomViewerEvents_ClickEventHandler IDicomViewerEvents_Event.Click {
+            add { this.add_Click(value); }
+            remove { this.remove_Click(value); }
+        }
+
+        event IDicomViewerEvents_DblClickEventHandler IDicomViewerEvents_Event.DblClick {
+            add { this.add_DblClick(value); }
+            remove { this.remove_DblClick(value); }
+        }
+
+        event IDicomViewerEvents_MouseDownEventHandler IDicomViewerEvents_Event.MouseDown {
+            add { this.add_MouseDown(value); }
+            remove { this.remove_MouseDown(value); }
+        }
+
+        event IDicomViewerEvents_MouseMoveEventHandler IDicomViewerEvents_Event.MouseMove {
+            add { this.add_MouseMove(value); }
+            remove { this.remove_MouseMove(value); }
+        }
+
+        event IDicomViewerEvents_MouseUpEventHandler IDicomViewerEvents_Event.MouseUp {
+            add { this.add_MouseUp(value); }
+            remove { this.remove_MouseUp(value); }
+        }
+
+        event IDicomViewerEvents_DrawStartEventHandler IDicomViewerEvents_Event.DrawStart {
+            add { this.add_DrawStart(value); }
+            remove { this.remove_DrawStart(value); }
+        }
+
+        event IDicomViewerEvents_DrawEndEventHandler IDicomViewerEvents_Event.DrawEnd {
+            add { this.add_DrawEnd(value); }
+            remove { this.remove_DrawEnd(value); }
+        }
+
+        event IDicomViewerEvents_OnFrameChangingEventHandler IDicomViewerEvents_Event.OnFrameChanging {
+            add { this.add_OnFrameChanging(value); }
+            remove { this.remove_OnFrameChanging(value); }
+        }
+
+        event IDicomViewerEvents_DrawEnd2EventHandler IDicomViewerEvents_Event.DrawEnd2 {
+            add { this.add_DrawEnd2(value); }
+            remove { this.remove_DrawEnd2(value); }
+        }
+
+        event IDicomViewerEvents_MouseWheelEventHandler IDicomViewerEvents_Event.MouseWheel {
+            add { this.add_MouseWheel(value); }
+            remove { this.remove_MouseWheel(value); }
+        }
+
+        event IDicomViewerEvents_DrawExceptionEventHandler IDicomViewerEvents_Event.DrawException {
+            add { this.add_DrawException(value); }
+            remove { this.remove_DrawException(value); }
         }
 
         /// <summary>
