@@ -15,12 +15,13 @@ namespace SamplesManager
       var vlist = new List<VersionRec>();
       foreach( var v in versions )
       {
-        var vpath = @"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\VisualStudio\%v%";
-        // GetValue returns null only when the key is missing, and "default" when the key exists
-        // without a default value, so any existing key counts as installed.
-        var vpresent = Registry.GetValue( vpath.Replace( "%v%", v ), "", "default" );
-        var epath = @"HKEY_CLASSES_ROOT\VisualStudio.accessor.%v%\shell\Open\Command";
-        var epresent = Registry.GetValue( epath.Replace( "%v%", v ), "", "none" ) as string;
+        var vpath = @"SOFTWARE\Microsoft\VisualStudio\%v%";
+        // A version counts as installed only when its key exists, and a missing command key gives
+        // no path. OpenSubKey gives null for a missing key on Mono as on .NET Framework; under
+        // Mono, Registry.GetValue would return the given default instead of null.
+        var vpresent = Registry.LocalMachine.OpenSubKey( vpath.Replace( "%v%", v ) );
+        var epath = @"VisualStudio.accessor.%v%\shell\Open\Command";
+        var epresent = Registry.ClassesRoot.OpenSubKey( epath.Replace( "%v%", v ) )?.GetValue( "", "none" ) as string;
         // Quotes and the /dde switch are removed so only the executable path remains.
         if ( String.IsNullOrWhiteSpace( epresent ) )
           epresent = null;
