@@ -32,7 +32,7 @@ namespace DicomObjects8.Stubs
         public ConnectionPointContainer(params Type[] sourceInterfaces)
         {
             foreach (Type sourceInterface in sourceInterfaces)
-                points[sourceInterface.GUID] = new ConnectionPoint(this, sourceInterface);
+                points[sourceInterface.GUID] = new ConnectionPoint(sourceInterface);
         }
 
         /// <summary>
@@ -70,14 +70,12 @@ namespace DicomObjects8.Stubs
 
     public class ConnectionPoint : IConnectionPoint
     {
-        private readonly ConnectionPointContainer container;
         private readonly Type sourceInterface;
         private readonly SortedDictionary<int, object> sinks = new SortedDictionary<int, object>();
         private int nextCookie = 1;
 
-        internal ConnectionPoint(ConnectionPointContainer container, Type sourceInterface)
+        internal ConnectionPoint(Type sourceInterface)
         {
-            this.container = container;
             this.sourceInterface = sourceInterface;
         }
 
@@ -122,12 +120,12 @@ namespace DicomObjects8.Stubs
 
         public void GetConnectionInterface(out Guid pIID)
         {
-            pIID = sourceInterface.GUID;
+            throw new NotImplementedException();
         }
 
         public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC)
         {
-            ppCPC = container;
+            throw new NotImplementedException();
         }
 
         public void EnumConnections(out IEnumConnections ppEnum)
