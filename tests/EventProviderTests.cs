@@ -138,9 +138,20 @@ namespace DicomObjects8.Tests
         }
 
         [Fact]
-        public void ServerDisposeLeavesNoSinkAdvised()
+        public void DisposeLeavesNoSinkAdvised()
         {
+            new IDicomViewerEvents_EventProvider(container).Dispose();
             new IDicomServerEvents_EventProvider(container).Dispose();
+
+            var viewer = new IDicomViewerEvents_EventProvider(container);
+            IDicomViewerEvents_Event viewerEvents = viewer;
+            viewerEvents.Click += () => { };
+            viewerEvents.DrawStart += () => { };
+            Assert.Equal(2, Viewer.Cookies.Length);
+
+            viewer.Dispose();
+            Assert.Empty(Viewer.Cookies);
+            Assert.Equal(0, Viewer.References);
 
             var provider = new IDicomServerEvents_EventProvider(container);
             IDicomServerEvents_Event events = provider;

@@ -61,6 +61,22 @@ namespace DicomObjects8.Tests
         }
 
         [Fact]
+        public void WithoutVswhereOnPathTheRegistryVersionsAreReported()
+        {
+            Install("14.0", "\"C:\\VS14\\Common7\\IDE\\devenv.exe\" /dde");
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", Instances);
+            try
+            {
+                Assert.Equal("14.0", VSDetector.GetDevPath().Version);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+        }
+
+        [Fact]
         public void AnInstanceReportedByVswhereGives15()
         {
             Install("14.0", "\"C:\\VS14\\Common7\\IDE\\devenv.exe\" /dde");

@@ -955,7 +955,7 @@ namespace DicomObjects8 {
         /// </summary>
         private ArrayList m_aEventSinkHelpers;
         /// <summary>
-        /// Null before the first add and again after the last remove releases it.
+        /// Null before the first add and again after the last remove or Dispose releases it.
         /// </summary>
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
@@ -963,8 +963,18 @@ namespace DicomObjects8 {
         ///Releases the event provider.
         /// </summary>
         public void Dispose() {
-            // Only suppresses finalization. Advised sinks and the connection point are kept until
-            // each handler is removed.
+            // Unadvises every sink still listed and releases the connection point, so a disposed
+            // provider leaves nothing advised on the component.
+            lock (this) {
+                if (m_ConnectionPoint != null) {
+                    foreach (IDicomViewerEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }

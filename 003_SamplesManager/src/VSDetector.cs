@@ -30,17 +30,27 @@ namespace SamplesManager
         vlist.Add( new VersionRec { Installed = vpresent != null, Version = v, SortVersion = float.Parse( v ), ExePath = epresent } );
       }
       // given the above code does not find 2017, brute force it.
-      var process = new System.Diagnostics.Process();
-      process.StartInfo.FileName = "vswhere";
-      process.StartInfo.Arguments = "-property installationpath"; ;
-      // Redirecting output requires UseShellExecute to be false.
-      process.StartInfo.UseShellExecute = false;
-      process.StartInfo.RedirectStandardOutput = true;
-      process.StartInfo.RedirectStandardError = true;
-      process.Start();
-      var output = process.StandardOutput.ReadToEnd().Split( '\n' );
-      var error = process.StandardError.ReadToEnd();
-      process.WaitForExit();
+      var output = new string[] { "" };
+      using ( var process = new System.Diagnostics.Process() )
+      {
+        process.StartInfo.FileName = "vswhere";
+        process.StartInfo.Arguments = "-property installationpath"; ;
+        // Redirecting output requires UseShellExecute to be false.
+        process.StartInfo.UseShellExecute = false;
+        process.StartInfo.RedirectStandardOutput = true;
+        process.StartInfo.RedirectStandardError = true;
+        try
+        {
+          process.Start();
+          output = process.StandardOutput.ReadToEnd().Split( '\n' );
+          var error = process.StandardError.ReadToEnd();
+          process.WaitForExit();
+        }
+        catch ( System.ComponentModel.Win32Exception )
+        {
+          // vswhere is not on PATH: only the registry versions are reported.
+        }
+      }
       // Only the first installation path is used; Trim removes the trailing carriage return left
       // by splitting on '\n'.
       if ( !String.IsNullOrWhiteSpace( output[0] ) )
